@@ -1,0 +1,93 @@
+namespace SilverlightApplication1.QueryService {
+    
+    
+    [System.Xml.Serialization.XmlSchemaProviderAttribute(null, IsAny=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Silverlight.ServiceReference", "3.0.0.0")]
+    public class ArrayOfXElement : object, System.Xml.Serialization.IXmlSerializable {
+        
+        private System.Collections.Generic.List<System.Xml.Linq.XElement> nodesList = new System.Collections.Generic.List<System.Xml.Linq.XElement>();
+        
+        public ArrayOfXElement() {
+        }
+        
+        public virtual System.Collections.Generic.List<System.Xml.Linq.XElement> Nodes {
+            get {
+                return this.nodesList;
+            }
+        }
+        
+        public virtual System.Xml.Schema.XmlSchema GetSchema() {
+            throw new System.NotImplementedException();
+        }
+        
+        public virtual void WriteXml(System.Xml.XmlWriter writer) {
+            System.Collections.Generic.IEnumerator<System.Xml.Linq.XElement> enumerator1 = this.nodesList.GetEnumerator();
+            for (
+            ; enumerator1.MoveNext(); 
+            ) {
+                ((System.Xml.Serialization.IXmlSerializable)(enumerator1.Current)).WriteXml(writer);
+            }
+        }
+        
+        public virtual void ReadXml(System.Xml.XmlReader reader) {
+            while ((reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
+                if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    System.Xml.Linq.XElement elem1;
+                    elem1 = new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get("default"));
+                    ((System.Xml.Serialization.IXmlSerializable)(elem1)).ReadXml(reader);
+                    this.Nodes.Add(elem1);
+                }
+                else {
+                    reader.Skip();
+                }
+            }
+        }
+    }
+    
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://microsoft.com/webservices/OfficeServer/QueryService", ConfigurationName="QueryService.QueryServiceSoap")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public interface QueryServiceSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:Microsoft.Search/Query", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginQuery(SilverlightApplication1.QueryService.QueryRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.QueryResponse EndQuery(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://microsoft.com/webservices/OfficeServer/QueryService/QueryEx", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginQueryEx(string queryXml, System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.ArrayOfXElement EndQueryEx(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:Microsoft.Search/Registration", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginRegistration(SilverlightApplication1.QueryService.RegistrationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.RegistrationResponse EndRegistration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:Microsoft.Search/Status", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginStatus(SilverlightApplication1.QueryService.StatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.StatusResponse EndStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://microsoft.com/webservices/OfficeServer/QueryService/GetPortalSearchInfo", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginGetPortalSearchInfo(System.AsyncCallback callback, object asyncState);
+        
+        string EndGetPortalSearchInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://microsoft.com/webservices/OfficeServer/QueryService/GetSearchMetadata", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginGetSearchMetadata(System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.ArrayOfXElement EndGetSearchMetadata(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:Microsoft.Search/RecordClick", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        System.IAsyncResult BeginRecordClick(SilverlightApplication1.QueryService.RecordClickRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SilverlightApplication1.QueryService.RecordClickResponse EndRecordClick(System.IAsyncResult result);
+    }
+}
