@@ -46,7 +46,7 @@ namespace Tests {
             Directory.Delete(this.folder, true);
         }
         
-        // 002's client, then 001's.
+        // GoogleSearchForSilverlight's client, then Services'.
         private IEnumerable<dynamic> Clients() {
             yield return new QueryServiceSoapClient(new BasicHttpBinding(), this.address);
             yield return new Services::SilverlightApplication1.QueryService.QueryServiceSoapClient(new BasicHttpBinding(), this.address);
