@@ -21,21 +21,20 @@ namespace SilverlightApplication1.QueryService {
         }
         
         public virtual void WriteXml(System.Xml.XmlWriter writer) {
-            System.Collections.Generic.IEnumerator<System.Xml.Linq.XElement> enumerator1 = this.nodesList.GetEnumerator();
+            System.Collections.Generic.IEnumerator<System.Xml.Linq.XElement> enumerator = this.nodesList.GetEnumerator();
             for (
-            ; enumerator1.MoveNext(); 
+            ; enumerator.MoveNext(); 
             ) {
-                ((System.Xml.Serialization.IXmlSerializable)(enumerator1.Current)).WriteXml(writer);
+                ((System.Xml.Serialization.IXmlSerializable)(enumerator.Current)).WriteXml(writer);
             }
         }
         
         public virtual void ReadXml(System.Xml.XmlReader reader) {
             while ((reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    System.Xml.Linq.XElement elem1;
-                    elem1 = new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get("default"));
-                    ((System.Xml.Serialization.IXmlSerializable)(elem1)).ReadXml(reader);
-                    this.Nodes.Add(elem1);
+                    System.Xml.Linq.XElement element = new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get("default"));
+                    ((System.Xml.Serialization.IXmlSerializable)(element)).ReadXml(reader);
+                    this.Nodes.Add(element);
                 }
                 else {
                     reader.Skip();
