@@ -1,10 +1,4 @@
 namespace SilverlightApplication1.QueryService {
-    using System.Diagnostics;
-    using System.ServiceModel;
-    using System.ComponentModel;
-    using System;
-    
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public class QueryServiceSoapClient : System.ServiceModel.ClientBase<QueryServiceSoap>, QueryServiceSoap {
